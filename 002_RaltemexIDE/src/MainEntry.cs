@@ -17,8 +17,8 @@ namespace Raltemex.IDE
 		[STAThread]
 		static void Main()
 		{
-			// Another copy counts as running when any other process has the same process name, so
-			// an unrelated program whose executable shares that name also stops startup.
+			// Another copy counts as running when any other process has the same process name and
+			// runs the same executable file.
 			Process current = Process.GetCurrentProcess();
 			Process[] processes = Process.GetProcesses();
 			Boolean run = true;
@@ -26,7 +26,7 @@ namespace Raltemex.IDE
 			{
 				if (current.Id != p.Id)
 				{
-					if (current.ProcessName == p.ProcessName)
+					if (current.ProcessName == p.ProcessName && current.MainModule.FileName == p.MainModule.FileName)
 					{
 						run = false;
 					}
@@ -34,11 +34,9 @@ namespace Raltemex.IDE
 			}
 			if (run)
 			{
-				// The relative path resolves against the current working directory, not the
-				// executable's folder.
-				if (!Directory.Exists(@"Data"))
+				if (!Directory.Exists(Path.Combine(Application.StartupPath, @"Data")))
 				{
-					Directory.CreateDirectory(@"Data");
+					Directory.CreateDirectory(Path.Combine(Application.StartupPath, @"Data"));
 				}
 				Application.EnableVisualStyles();
 				Application.Run(new FormMain());
